@@ -221,6 +221,11 @@ namespace BelneDor
             }
         }
 
+        private void dSkinButton1_Click(object sender, EventArgs e)
+        {
+            MargicWorldRpg.CopyCode(this.lblCode.Text);
+        }
+
         private void tmpLbl_MouseLeave(object sender, EventArgs e)
         {
             DuiBaseControl control = sender as DuiBaseControl;
@@ -397,6 +402,7 @@ namespace BelneDor
             this.dSkinButton1.Text = "使用该存档";
             this.dSkinButton1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.dSkinButton1.TextPadding = 0;
+            this.dSkinButton1.Click += new System.EventHandler(this.dSkinButton1_Click);
             // 
             // dSkinPanel5
             // 

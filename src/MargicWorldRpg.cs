@@ -314,15 +314,23 @@ namespace BelneDor
 
         private void lblCode_Click(object sender, EventArgs e)
         {
+            CopyCode(lblCode.Text);
+        }
+
+        /// <summary>
+        /// Puts a load code on the clipboard; MargicHistory's button uses it too.
+        /// </summary>
+        internal static void CopyCode(string code)
+        {
             try
             {
                 // An empty load code is not copied.
-                if (string.IsNullOrWhiteSpace(lblCode.Text)) { return; }
+                if (string.IsNullOrWhiteSpace(code)) { return; }
 
                 // The clipboard can be held by another process, so any failure here is shown as a
                 // message.
                 Clipboard.Clear();
-                Clipboard.SetText(lblCode.Text);
+                Clipboard.SetText(code);
             }
             catch (Exception ex)
             {
