@@ -393,15 +393,20 @@ namespace BelneDor
 		/// <summary>
 		/// Returns the text between the first occurrence of key and the next end marker after it.
 		/// For example, a key of length 3 found at index 4 starts the value at 7; an end marker at
-		/// 12 gives Substring(7, 5). If no end marker follows, Substring throws and the result is
-		/// an empty string.
+		/// 12 gives Substring(7, 5). A missing key gives an empty string, and so does a missing end
+		/// marker, where Substring throws.
 		/// </summary>
 		private string GetByKey(string text, string key, bool removecode)
 		{
 			string text2 = "";
 			try
 			{
-				int num = text.IndexOf(key, StringComparison.Ordinal) + key.Length;
+				int num = text.IndexOf(key, StringComparison.Ordinal);
+				if (num < 0)
+				{
+					return text2;
+				}
+				num += key.Length;
 				int num2 = text.IndexOf(global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1692), num, StringComparison.Ordinal);
 				text2 = text.Substring(num, num2 - num);
 				bool flag = removecode;

@@ -24,6 +24,8 @@ namespace BelneDor.Tests
             Assert.Equal("ID1", data.GameID);
             // The version's end marker is missing from its section.
             Assert.Equal("", data.GameVersion);
+            // The level's key is missing from its section.
+            Assert.Equal("", data.Level);
             // The profession's value is cleaned of the pattern.
             Assert.Equal("剑士", data.Profession);
             Assert.Equal("", data.HeroArticle1);
