@@ -191,9 +191,9 @@ namespace BelneDor
             DuiBaseControl control = new DuiBaseControl();
             control.Margin = new Padding(5);
             control.Size = new Size(100, 60);
-            // With two tiles already in listHeroArticle, the next tile lands at x = 5 + 105 * 2 =
+            // With two tiles already in the list it goes to, the next tile lands at x = 5 + 105 * 2 =
             // 215.
-            control.Location = new Point(5 + 105 * this.listHeroArticle.Items.Count, 5);
+            control.Location = new Point(5 + 105 * (type == 1 ? this.listHeroArticle : this.listBagArticle).Items.Count, 5);
             control.BackColor = Color.White;
             control.Borders.AllWidth = 1;
             control.Borders.AllColor = Color.FromArgb(226, 226, 226);

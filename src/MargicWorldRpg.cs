@@ -219,8 +219,8 @@ namespace BelneDor
             DuiBaseControl control = new DuiBaseControl();
             control.Margin = new Padding(5);
             control.Size = new Size(100, 60);
-            // Items are 100 px wide with a 105 px step, so the third one starts at x = 215.
-            control.Location = new Point((5) + 105 * listHeroArticle.Items.Count, 5);
+            // Items are 100 px wide with a 105 px step, so the third one in its list starts at x = 215.
+            control.Location = new Point((5) + 105 * (type == 1 ? listHeroArticle : listBagArticle).Items.Count, 5);
 
             control.BackColor = Color.White;
             control.Borders.AllWidth = 1;
