@@ -392,7 +392,16 @@ namespace BelneDor
                         });
 
                         SaveDataHistory newHis = new SaveDataHistory() { SaveTime = info.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss") };
-                        string contion = File.ReadAllText(info.FullName);
+                        string contion;
+                        // The game may still hold the file; the next tick reads it again.
+                        try
+                        {
+                            contion = File.ReadAllText(info.FullName);
+                        }
+                        catch (IOException)
+                        {
+                            continue;
+                        }
                         newHis.Data = contion;
                         newHis.Key = Guid.NewGuid().ToString();
                         SaveDataHistoryService.Insert(newHis);
@@ -426,7 +435,14 @@ namespace BelneDor
                 }
                 else
                 {
-                    CreateSaveData(info);
+                    // A new file that the game still holds is listed on a later tick.
+                    try
+                    {
+                        CreateSaveData(info);
+                    }
+                    catch (IOException)
+                    {
+                    }
                 }
             }
         }

@@ -42,16 +42,33 @@ namespace BelneDor.Tests
         }
 
         /// <summary>
-        /// Selects hero1, rewrites it as level 51 a few seconds later and waits for the timer to mark it.
+        /// Selects hero1, rewrites it as level 51 a few seconds later and waits for the timer to mark it,
+        /// after a tick that finds it held by the game when held is set.
         /// </summary>
-        private static DuiBaseControl ChangeSelected(MargicWorldRpg form, TestGame game)
+        private static DuiBaseControl ChangeSelected(MargicWorldRpg form, TestGame game, bool held = false)
         {
             DuiBaseControl row = List(form).Items.First(item => item.Name == "hero1.data");
             TestGame.Click(row);
             string path = game.WriteSave("hero1.data", "ID1", "剑士", "51", "CODE-NEW", sixItems, new string[0]);
             File.SetLastWriteTime(path, ((WorldData)row.Tag).Time.AddSeconds(5));
+            if (held)
+            {
+                HoldForATick(path);
+                Assert.Equal(0, row.Borders.BottomWidth);
+            }
             Assert.True(TestGame.WaitFor(() => row.Borders.BottomWidth == 2));
             return row;
+        }
+
+        /// <summary>
+        /// Keeps a file open as the game does while it writes, until a tick of the timer has passed.
+        /// </summary>
+        private static void HoldForATick(string path)
+        {
+            using (File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                TestGame.WaitFor(() => false, 2500);
+            }
         }
 
         [Fact]
@@ -197,8 +214,9 @@ namespace BelneDor.Tests
                 using (MargicWorldRpg form = Start())
                 {
                     DateTime loaded = File.GetLastWriteTime(path);
-                    game.WriteSave("hero3.data", "ID3", "弓手", "7", "CODE-3", sixItems, new string[0]);
-                    DuiBaseControl row = ChangeSelected(form, game);
+                    HoldForATick(game.WriteSave("hero3.data", "ID3", "弓手", "7", "CODE-3", sixItems, new string[0]));
+                    Assert.Single(List(form).Items);
+                    DuiBaseControl row = ChangeSelected(form, game, held: true);
                     // Later ticks see the same change and store nothing more.
                     TestGame.WaitFor(() => false, 2500);
 
