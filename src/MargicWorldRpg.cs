@@ -59,6 +59,7 @@ namespace BelneDor
             // The list is cleared only after the path is checked, so an invalid path leaves the
             // previous entries shown.
             listSaveLoad.Items.Clear();
+            btnRefresh.Visible = false;
             var paht = Path.Combine(btnSetting.Tag.ToString(), @"RPG\存档文件");
             try
             {

@@ -125,6 +125,7 @@ namespace BelneDor.Tests
                 IniHelper.Write("路径", "游戏路径", first.Folder, TestGame.IniPath);
                 using (MargicWorldRpg form = Start())
                 {
+                    ChangeSelected(form, first);
                     string shown = null;
                     TestGame.WhenOpen(window => window is MargicSetting, window =>
                     {
@@ -138,6 +139,8 @@ namespace BelneDor.Tests
                     Assert.Equal(first.Folder, shown);
                     Assert.Equal(second.Folder, IniHelper.Read("路径", "游戏路径", TestGame.IniPath));
                     Assert.Equal(new[] { "hero2.data 法师" }, Rows(form));
+                    // The changed mark went with the old list, so refresh has nothing to act on.
+                    Assert.False(TestGame.Get<Button>(form, "btnRefresh").Visible);
                 }
             }
         }
