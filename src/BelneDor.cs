@@ -7,10 +7,6 @@ namespace BelneDor
 {
 	public class Boss
 	{
-		public Boss()
-		{
-		}
-
 		public string Key { get; set; }
 
 		public string Name { get; set; }
@@ -22,10 +18,6 @@ namespace BelneDor
 
 	public class Equip
 	{
-		public Equip()
-		{
-		}
-
 		public string Key { get; set; }
 
 		public string Name { get; set; }
@@ -45,10 +37,6 @@ namespace BelneDor
 
 	public class Exclusive
 	{
-		public Exclusive()
-		{
-		}
-
 		public string Key { get; set; }
 
 		public string HeroKey { get; set; }
@@ -79,8 +67,7 @@ namespace BelneDor
 			set
 			{
 				this.data = value;
-				bool flag = this.data == null;
-				if (flag)
+				if (this.data == null)
 				{
 					this.data = "";
 				}
@@ -398,33 +385,28 @@ namespace BelneDor
 		/// </summary>
 		private string GetByKey(string text, string key, bool removecode)
 		{
-			string text2 = "";
+			string value = "";
 			try
 			{
-				int num = text.IndexOf(key, StringComparison.Ordinal);
-				if (num < 0)
+				int start = text.IndexOf(key, StringComparison.Ordinal);
+				if (start < 0)
 				{
-					return text2;
+					return value;
 				}
-				num += key.Length;
-				int num2 = text.IndexOf(global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1692), num, StringComparison.Ordinal);
-				text2 = text.Substring(num, num2 - num);
-				bool flag = removecode;
+				start += key.Length;
+				int end = text.IndexOf(global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1692), start, StringComparison.Ordinal);
+				value = text.Substring(start, end - start);
 				// When removecode is set, every match of a fixed pattern is stripped from the
 				// value.
-				if (flag)
+				if (removecode)
 				{
-					text2 = Regex.Replace(text2, global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1698), "");
+					value = Regex.Replace(value, global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1698), "");
 				}
 			}
 			catch (Exception)
 			{
 			}
-			return text2;
-		}
-
-		public WorldData()
-		{
+			return value;
 		}
 
 		private string data;
