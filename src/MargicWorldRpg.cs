@@ -60,10 +60,10 @@ namespace BelneDor
             // previous entries shown.
             listSaveLoad.Items.Clear();
             btnRefresh.Visible = false;
-            var paht = Path.Combine(btnSetting.Tag.ToString(), @"RPG\存档文件");
+            var path = Path.Combine(btnSetting.Tag.ToString(), @"RPG\存档文件");
             try
             {
-                var files = Directory.GetFiles(paht, "*.data", SearchOption.TopDirectoryOnly);
+                var files = Directory.GetFiles(path, "*.data", SearchOption.TopDirectoryOnly);
 
                 if (files == null || files.Length == 0)
                 {
@@ -81,7 +81,7 @@ namespace BelneDor
             catch (DirectoryNotFoundException)
             {
                 // A missing save folder is created and the list stays empty.
-                Directory.CreateDirectory(paht);
+                Directory.CreateDirectory(path);
             }
             catch (Exception ex)
             {
@@ -93,8 +93,8 @@ namespace BelneDor
 
         private void CreateSaveData(FileInfo info)
         {
-            string contion = File.ReadAllText(info.FullName);
-            WorldData data = new WorldData() { Data = contion };
+            string content = File.ReadAllText(info.FullName);
+            WorldData data = new WorldData() { Data = content };
             // Content that does not split into exactly 5 parts gets no list entry. The timer
             // therefore finds no item for that file and re-reads it on every tick.
             if (data.DataList == null || data.DataList.Length != 5) { return; }
@@ -108,7 +108,7 @@ namespace BelneDor
             control.Size = new Size(listSaveLoad.Width, 50);
             // Each item is 50 px high and is placed before it is added, so Count is its index. The
             // third item sits at y = 100.
-            control.Location = new Point(0, (50) * listSaveLoad.Items.Count);
+            control.Location = new Point(0, 50 * listSaveLoad.Items.Count);
 
             control.MouseEnter += control_MouseEnter;
             control.MouseLeave += control_MouseLeave;
@@ -221,7 +221,7 @@ namespace BelneDor
             control.Margin = new Padding(5);
             control.Size = new Size(100, 60);
             // Items are 100 px wide with a 105 px step, so the third one in its list starts at x = 215.
-            control.Location = new Point((5) + 105 * (type == 1 ? listHeroArticle : listBagArticle).Items.Count, 5);
+            control.Location = new Point(5 + 105 * (type == 1 ? listHeroArticle : listBagArticle).Items.Count, 5);
 
             control.BackColor = Color.White;
             control.Borders.AllWidth = 1;
@@ -251,18 +251,18 @@ namespace BelneDor
 
         private void tmpLbl_MouseLeave(object sender, EventArgs e)
         {
-            var lbl = sender as DuiBaseControl;
-            if (lbl == null) { return; }
+            var control = sender as DuiBaseControl;
+            if (control == null) { return; }
 
-            lbl.BackColor = Color.White;
+            control.BackColor = Color.White;
         }
 
         private void tmpLbl_MouseEnter(object sender, EventArgs e)
         {
-            var lbl = sender as DuiBaseControl;
-            if (lbl == null) { return; }
+            var control = sender as DuiBaseControl;
+            if (control == null) { return; }
 
-            lbl.BackColor = Color.FromArgb(240, 240, 240);
+            control.BackColor = Color.FromArgb(240, 240, 240);
         }
 
         private void control_MouseLeave(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace BelneDor
         {
             DuiBaseControl control = (DuiBaseControl)sender;
 
-            control.BackColor = Color.FromArgb(240, 240, 240); ;
+            control.BackColor = Color.FromArgb(240, 240, 240);
             control.Borders.LeftWidth = 5;
             control.Borders.LeftColor = Color.DeepSkyBlue;
         }
@@ -364,9 +364,9 @@ namespace BelneDor
         {
             // Returns silently rather than showing a message, because this runs every 2 seconds.
             if (btnSetting.Tag == null) { return; }
-            var paht = Path.Combine(btnSetting.Tag.ToString(), @"RPG\存档文件");
-            if (!Directory.Exists(paht)) { return; }
-            var files = Directory.GetFiles(paht, "*.data", SearchOption.TopDirectoryOnly);
+            var path = Path.Combine(btnSetting.Tag.ToString(), @"RPG\存档文件");
+            if (!Directory.Exists(path)) { return; }
+            var files = Directory.GetFiles(path, "*.data", SearchOption.TopDirectoryOnly);
 
             //监控新增和修改
             for (int i = 0; i < files.Length; i++)
@@ -393,17 +393,17 @@ namespace BelneDor
                         });
 
                         SaveDataHistory newHis = new SaveDataHistory() { SaveTime = info.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss") };
-                        string contion;
+                        string content;
                         // The game may still hold the file; the next tick reads it again.
                         try
                         {
-                            contion = File.ReadAllText(info.FullName);
+                            content = File.ReadAllText(info.FullName);
                         }
                         catch (IOException)
                         {
                             continue;
                         }
-                        newHis.Data = contion;
+                        newHis.Data = content;
                         newHis.Key = Guid.NewGuid().ToString();
                         SaveDataHistoryService.Insert(newHis);
 
@@ -456,8 +456,8 @@ namespace BelneDor
             if (data != null)
             {
                 var info = new FileInfo(data.Path);
-                string contion = File.ReadAllText(data.Path);
-                WorldData newData = new WorldData() { Data = contion };
+                string content = File.ReadAllText(data.Path);
+                WorldData newData = new WorldData() { Data = content };
                 newData.Path = data.Path;
                 newData.Time = info.LastWriteTime;
                 this.listSaveLoad.SelectedItem.Tag = newData;
